@@ -1,0 +1,47 @@
+internal class NativeString : Flags, global::System.IDisposable {
+  private global::System.IntPtr swigCPtr;
+
+  public unsafe NativeString(char** swigCPtrOut, string str) {
+    // Copies the string into unmanaged memory as UTF-16, so the caller's pointer stays valid until
+    // this object frees it.
+    global::System.IntPtr ptr = global::System.Runtime.InteropServices.Marshal.StringToHGlobalUni(str);
+    swigCPtr = ptr;
+    *swigCPtrOut = (char*)swigCPtr.ToPointer();
+  }
+
+  private void DelegateCOptionalParameter_String()
+  {
+
+    objectHandler();
+  }
+
+  private void objectHandler()
+  {
+
+    // The zero check covers only the null case; swigCPtr is never reset after FreeHGlobal, so a
+    // second call frees the same block again.
+    if (swigCPtr != global::System.IntPtr.Zero) global::System.Runtime.InteropServices.Marshal.FreeHGlobal(swigCPtr);
+  }
+
+  [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+  protected virtual void Dispose7 ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool _isDisposing) {
+    // Both branches free the same allocation, so the flag only decides whether a try block wraps
+    // the call.
+    if (_isDisposing) {
+
+      objectHandler();
+    }
+    else {
+      try {
+        objectHandler();
+      }
+      finally {
+      }
+    }
+  }
+
+  public void Dispose() {
+    Dispose7(true);
+    global::System.GC.SuppressFinalize(this);
+  }
+}

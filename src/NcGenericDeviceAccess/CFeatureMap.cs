@@ -1,0 +1,71 @@
+namespace NcGenericDeviceAccess {
+using System;
+///<summary>
+///<para>GenICam featuremap.</para>
+///<para>Feature map of a GenICam device. The featuremap can be accessed through instantiating feature objects. The feature map contains references to C pointers and maps C IDs to the features.</para>
+///</summary>
+public partial class CFeatureMap : global::System.IDisposable {
+
+  private unsafe oh *ptrFeatCollection;
+
+  /// <summary>
+  /// Returned as the live list, so changes made by callers are seen by the map itself.
+  /// </summary>
+  private System.Collections.Generic.List<CFeature> feature_map;
+
+  private unsafe qj *cm_Features;
+
+  private string featuremap_xmlfile;
+
+  ///<summary>
+///<para>C object identifier for featuremap.</para>
+///</summary>
+  internal unsafe void *nativeHandle;
+  ///<summary>
+///<para>C module identifier.</para>
+///</summary>
+  internal unsafe hh *nativeContext;
+
+  private void DelegateCOptionalParameter_SetOption(System.Func<string, string> inCallback)
+  {
+      // ProcessCallback runs only when the check on the callback returns true; otherwise the call
+      // has no effect.
+      if (DelegateCOptionalParameter_String(inCallback))
+        this.ProcessCallback();
+  }
+
+  ///<summary>
+  ///<para>Feature collection.</para>
+  ///<para>The feature collection is a list of the features available in the given feature map.</para>
+  ///</summary>
+  [global::System.Reflection.Obfuscation]
+  public System.Collections.Generic.List<NcGenericDeviceAccess.CFeature> Features{
+    get{return feature_map;}
+  }
+  ///<summary>
+  ///<para>XML File defining the device.</para>
+  ///</summary>
+  [global::System.Reflection.Obfuscation]
+  public string XMLContent{
+    // Holds the XML content itself despite the field name; it is null until other code assigns it.
+    get{return featuremap_xmlfile;}
+  }
+  ///<summary>
+  ///<para>Deallocates used internal space and memory. Internal wrapper only.</para>
+  ///</summary>
+  protected virtual void Dispose3 ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool _isDisposing) {
+    if (_isDisposing) {
+
+      // Calls the cleanup overload with no arguments, which is not the callback overload above.
+      DelegateCOptionalParameter_SetOption();
+    }
+  }
+  ///<summary>
+  ///<para>Deallocates used internal space and memory. Internal wrapper only.</para>
+  ///</summary>
+  public void Dispose() {
+    Dispose3(true);
+    global::System.GC.SuppressFinalize(this);
+  }
+}
+}

@@ -47,5 +47,11 @@ public class CEvent {
     // The raw type value from the constructor, with no check that it is a known GenTL event type.
     get { return eventType; }
   }
+  ///<summary>
+  ///<para>True while the callback of the event is being serviced, as marked by the native side in nativeFlags.</para>
+  ///</summary>
+  internal bool isCallbackBusy() {
+    return 0 != nativeFlags;
+  }
 }
 }

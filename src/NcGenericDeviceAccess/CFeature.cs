@@ -42,6 +42,14 @@ public partial class CFeature : global::System.IDisposable {
     // released here.
     this.UnregisterCallback();
   }
+  ///<summary>
+  ///<para>Removes the callback events of the feature, those whose payload is the native feature node, from the event manager.</para>
+  ///</summary>
+  private unsafe void UnregisterCallback()
+  {
+    if (null != cmFi_ptrFeatureNode)
+      CEventManager.events.RemoveAll(delegate(CEvent inEvent) { return inEvent.nativePayload == cmFi_ptrFeatureNode; });
+  }
 
   ///<summary>
   ///<para>NEW since 6.1.0</para>

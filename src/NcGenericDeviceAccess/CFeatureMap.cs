@@ -26,6 +26,34 @@ public partial class CFeatureMap : global::System.IDisposable {
 ///</summary>
   internal unsafe hh *nativeContext;
 
+  private System.Func<string, string> xmlCallback;
+
+  ///<summary>
+  ///<para>Disposes the features of the map, so that each one unregisters its callback.</para>
+  ///</summary>
+  private void DelegateCOptionalParameter_SetOption()
+  {
+    if (null != feature_map)
+      foreach (CFeature feature in feature_map) feature.Dispose();
+  }
+
+  ///<summary>
+  ///<para>Keeps the callback for ProcessCallback; returns whether one was given.</para>
+  ///</summary>
+  private bool DelegateCOptionalParameter_String(System.Func<string, string> inCallback)
+  {
+    xmlCallback = inCallback;
+    return null != inCallback;
+  }
+
+  ///<summary>
+  ///<para>Runs the kept callback over the XML content and keeps its result as the new XML content.</para>
+  ///</summary>
+  private void ProcessCallback()
+  {
+    featuremap_xmlfile = xmlCallback(featuremap_xmlfile);
+  }
+
   private void DelegateCOptionalParameter_SetOption(System.Func<string, string> inCallback)
   {
       // ProcessCallback runs only when the check on the callback returns true; otherwise the call

@@ -67,6 +67,16 @@ public partial class CSystem : global::System.IDisposable {
     get { return cm_FeatureMap; }
   }
   ///<summary>
+  ///<para>Releases the system feature map and the native handle; a second call releases nothing.</para>
+  ///</summary>
+  private unsafe void DelegateCOptionalParameter_String()
+  {
+    if (null != cm_FeatureMap)
+      cm_FeatureMap.Dispose();
+    Module1.e(nativeHandle);
+    nativeHandle = null;
+  }
+  ///<summary>
   ///<para>Internal C wrapper use only</para>
   ///</summary>
   protected virtual void Dispose4 ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool _isDisposing) {

@@ -43,6 +43,8 @@ public partial class CSystem : global::System.IDisposable {
     { 
       cm_serFile = path;
     }
+    else
+      CGlobals.WriteLogEntry("The licence is not valid: the GenTL producer " + path + " is not taken over.");
   }
   ///<summary>
   ///<para>List of available interfaces.</para>

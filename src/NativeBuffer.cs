@@ -3,22 +3,24 @@ internal class NativeBuffer : Flags, global::System.IDisposable {
 
   private unsafe void DelegateCOptionalParameter_String()
   {
-    // Releases the same native pointer as the dispose path; calling more than one of these paths
-    // passes the same pointer to Module1.e again.
+    // Releases the same native pointer as the dispose path and clears it, so a later path frees nothing.
     Module1.e((void*)swigCPtr);
+    swigCPtr = null;
   }
 
   private unsafe void objectHandler()
   {
     Module1.e((void*)swigCPtr);
+    swigCPtr = null;
   }
 
   [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
   protected virtual unsafe void Dispose6 ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool _isDisposing) {
-    // Both branches hand swigCPtr to Module1.e; the pointer is not cleared afterwards.
+    // Both branches hand swigCPtr to Module1.e and then clear it.
     if (_isDisposing) {
 
       Module1.e((void*)swigCPtr);
+      swigCPtr = null;
     }
     else {
       // The empty finally block does nothing; the attribute above lets corrupted-state exceptions

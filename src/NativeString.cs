@@ -18,9 +18,9 @@ internal class NativeString : Flags, global::System.IDisposable {
   private void objectHandler()
   {
 
-    // The zero check covers only the null case; swigCPtr is never reset after FreeHGlobal, so a
-    // second call frees the same block again.
+    // swigCPtr is reset after FreeHGlobal, so a second call frees nothing.
     if (swigCPtr != global::System.IntPtr.Zero) global::System.Runtime.InteropServices.Marshal.FreeHGlobal(swigCPtr);
+    swigCPtr = global::System.IntPtr.Zero;
   }
 
   [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]

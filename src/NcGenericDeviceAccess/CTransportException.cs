@@ -16,9 +16,8 @@ public class CTransportException : Exception
   ///<summary>
 ///<para>Constructor for the exception.</para>
 ///</summary>
-  internal CTransportException(String inDescription)
+  internal CTransportException(String inDescription) : base(inDescription)
   {
-    // Stored only in this field; base Exception.Message does not receive this text.
     message = inDescription;
   }
 }

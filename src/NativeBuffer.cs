@@ -3,9 +3,8 @@ internal class NativeBuffer : Flags, global::System.IDisposable {
 
   private unsafe void DelegateCOptionalParameter_String()
   {
-    // Releases the same native pointer as the dispose path and clears it, so a later path frees nothing.
-    Module1.e((void*)swigCPtr);
-    swigCPtr = null;
+    // Releases the same native pointer as the dispose path; objectHandler clears it, so a later path frees nothing.
+    objectHandler();
   }
 
   private unsafe void objectHandler()
@@ -16,11 +15,10 @@ internal class NativeBuffer : Flags, global::System.IDisposable {
 
   [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
   protected virtual unsafe void Dispose6 ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool _isDisposing) {
-    // Both branches hand swigCPtr to Module1.e and then clear it.
+    // Both branches release swigCPtr through objectHandler, which clears it.
     if (_isDisposing) {
 
-      Module1.e((void*)swigCPtr);
-      swigCPtr = null;
+      objectHandler();
     }
     else {
       // The empty finally block does nothing; the attribute above lets corrupted-state exceptions

@@ -21,15 +21,15 @@ internal class DisposableCollection : global::System.IDisposable {
   /// Does nothing when called with false, so this class frees nothing outside an explicit Dispose
   /// call.
   /// </summary>
-  protected virtual void Dispose5 ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool _isDisposing) {
-    if (_isDisposing) {
+  protected virtual void Dispose(bool disposing) {
+    if (disposing) {
 
       objectHandler();
     }
   }
 
   public void Dispose() {
-    Dispose5(true);
+    Dispose(true);
     // Called after disposal so the collector does not also run finalization for this object.
     global::System.GC.SuppressFinalize(this);
   }

@@ -14,9 +14,9 @@ internal class NativeBuffer : Flags, global::System.IDisposable {
   }
 
   [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-  protected virtual unsafe void Dispose6 ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool _isDisposing) {
+  protected virtual unsafe void Dispose(bool disposing) {
     // Both branches release swigCPtr through objectHandler, which clears it.
-    if (_isDisposing) {
+    if (disposing) {
 
       objectHandler();
     }
@@ -32,7 +32,7 @@ internal class NativeBuffer : Flags, global::System.IDisposable {
   }
 
   public void Dispose() {
-    Dispose6(true);
+    Dispose(true);
     global::System.GC.SuppressFinalize(this);
   }
 }

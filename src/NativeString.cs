@@ -24,10 +24,10 @@ internal class NativeString : Flags, global::System.IDisposable {
   }
 
   [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-  protected virtual void Dispose7 ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool _isDisposing) {
+  protected virtual void Dispose(bool disposing) {
     // Both branches free the same allocation, so the flag only decides whether a try block wraps
     // the call.
-    if (_isDisposing) {
+    if (disposing) {
 
       objectHandler();
     }
@@ -41,7 +41,7 @@ internal class NativeString : Flags, global::System.IDisposable {
   }
 
   public void Dispose() {
-    Dispose7(true);
+    Dispose(true);
     global::System.GC.SuppressFinalize(this);
   }
 }

@@ -74,8 +74,8 @@ public partial class CFeature : global::System.IDisposable {
   ///<summary>
   ///<para>Deallocates used internal space and memory. Internal wrapper only.</para>
   ///</summary>
-  protected virtual void Dispose2 ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool _isDisposing) {
-    if (_isDisposing) {
+  protected virtual void Dispose(bool disposing) {
+    if (disposing) {
 
       // Reached only when disposing is true; nothing runs without an explicit Dispose call.
       DelegateCOptionalParameter_SetOption();
@@ -85,7 +85,7 @@ public partial class CFeature : global::System.IDisposable {
   ///<para>Releases the feature.</para>
   ///</summary>
   public void Dispose() {
-    Dispose2(true);
+    Dispose(true);
     global::System.GC.SuppressFinalize(this);
   }
 }

@@ -81,8 +81,8 @@ public partial class CFeatureMap : global::System.IDisposable {
   ///<summary>
   ///<para>Deallocates used internal space and memory. Internal wrapper only.</para>
   ///</summary>
-  protected virtual void Dispose3 ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool _isDisposing) {
-    if (_isDisposing) {
+  protected virtual void Dispose(bool disposing) {
+    if (disposing) {
 
       // Calls the cleanup overload with no arguments, which is not the callback overload above.
       DelegateCOptionalParameter_SetOption();
@@ -92,7 +92,7 @@ public partial class CFeatureMap : global::System.IDisposable {
   ///<para>Deallocates used internal space and memory. Internal wrapper only.</para>
   ///</summary>
   public void Dispose() {
-    Dispose3(true);
+    Dispose(true);
     global::System.GC.SuppressFinalize(this);
   }
 }

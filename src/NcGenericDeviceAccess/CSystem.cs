@@ -81,10 +81,10 @@ public partial class CSystem : global::System.IDisposable {
   ///<summary>
   ///<para>Internal C wrapper use only</para>
   ///</summary>
-  protected virtual void Dispose4 ([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool _isDisposing) {
+  protected virtual void Dispose(bool disposing) {
     // Releases native resources only on an explicit Dispose; nothing is released when the flag is
     // false.
-    if (_isDisposing) {
+    if (disposing) {
 
       DelegateCOptionalParameter_String();
     }
@@ -97,7 +97,7 @@ public partial class CSystem : global::System.IDisposable {
   ///<para>Release GenTL</para>
   ///</userdoc>
   public void Dispose() {
-    Dispose4(true);
+    Dispose(true);
     global::System.GC.SuppressFinalize(this);
   }
 }

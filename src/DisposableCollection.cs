@@ -8,7 +8,7 @@ internal class DisposableCollection : global::System.IDisposable {
   public DisposableCollection() {
   }
 
-  private void objectHandler()
+  private void DisposeAll()
   {
     // Disposes in list order, first added to last, and does not remove entries, so a second
     // Dispose call disposes them all again.
@@ -24,7 +24,7 @@ internal class DisposableCollection : global::System.IDisposable {
   protected virtual void Dispose(bool disposing) {
     if (disposing) {
 
-      objectHandler();
+      DisposeAll();
     }
   }
 

@@ -1,13 +1,13 @@
 internal class NativeBuffer : Flags, global::System.IDisposable {
   private unsafe sbyte* swigCPtr;
 
-  private unsafe void DelegateCOptionalParameter_String()
+  private unsafe void Release()
   {
-    // Releases the same native pointer as the dispose path; objectHandler clears it, so a later path frees nothing.
-    objectHandler();
+    // Releases the same native pointer as the dispose path; FreeNative clears it, so a later path frees nothing.
+    FreeNative();
   }
 
-  private unsafe void objectHandler()
+  private unsafe void FreeNative()
   {
     Module1.e((void*)swigCPtr);
     swigCPtr = null;
@@ -15,16 +15,16 @@ internal class NativeBuffer : Flags, global::System.IDisposable {
 
   [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
   protected virtual unsafe void Dispose(bool disposing) {
-    // Both branches release swigCPtr through objectHandler, which clears it.
+    // Both branches release swigCPtr through FreeNative, which clears it.
     if (disposing) {
 
-      objectHandler();
+      FreeNative();
     }
     else {
       // The empty finally block does nothing; the attribute above lets corrupted-state exceptions
       // from the native call reach this method.
       try {
-        objectHandler();
+        FreeNative();
       }
       finally {
       }

@@ -9,13 +9,13 @@ internal class NativeString : Flags, global::System.IDisposable {
     *swigCPtrOut = (char*)swigCPtr.ToPointer();
   }
 
-  private void DelegateCOptionalParameter_String()
+  private void Release()
   {
 
-    objectHandler();
+    FreeNative();
   }
 
-  private void objectHandler()
+  private void FreeNative()
   {
 
     // swigCPtr is reset after FreeHGlobal, so a second call frees nothing.
@@ -29,11 +29,11 @@ internal class NativeString : Flags, global::System.IDisposable {
     // the call.
     if (disposing) {
 
-      objectHandler();
+      FreeNative();
     }
     else {
       try {
-        objectHandler();
+        FreeNative();
       }
       finally {
       }

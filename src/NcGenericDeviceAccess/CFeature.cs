@@ -36,7 +36,7 @@ public partial class CFeature : global::System.IDisposable {
   ///<summary>
   ///<para>Internal use.</para>
   ///</summary>
-  private void DelegateCOptionalParameter_SetOption()
+  private void Release()
   {
     // Dispose only unregisters the callback; none of the native pointers held in the fields are
     // released here.
@@ -78,7 +78,7 @@ public partial class CFeature : global::System.IDisposable {
     if (disposing) {
 
       // Reached only when disposing is true; nothing runs without an explicit Dispose call.
-      DelegateCOptionalParameter_SetOption();
+      Release();
     }
   }
   ///<summary>

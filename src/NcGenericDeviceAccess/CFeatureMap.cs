@@ -31,7 +31,7 @@ public partial class CFeatureMap : global::System.IDisposable {
   ///<summary>
   ///<para>Disposes the features of the map, so that each one unregisters its callback.</para>
   ///</summary>
-  private void DelegateCOptionalParameter_SetOption()
+  private void Release()
   {
     if (null != feature_map)
       foreach (CFeature feature in feature_map) feature.Dispose();
@@ -40,7 +40,7 @@ public partial class CFeatureMap : global::System.IDisposable {
   ///<summary>
   ///<para>Keeps the callback for ProcessCallback; returns whether one was given.</para>
   ///</summary>
-  private bool DelegateCOptionalParameter_String(System.Func<string, string> inCallback)
+  private bool SetXmlCallback(System.Func<string, string> inCallback)
   {
     xmlCallback = inCallback;
     return null != inCallback;
@@ -54,11 +54,11 @@ public partial class CFeatureMap : global::System.IDisposable {
     featuremap_xmlfile = xmlCallback(featuremap_xmlfile);
   }
 
-  private void DelegateCOptionalParameter_SetOption(System.Func<string, string> inCallback)
+  private void ApplyXmlCallback(System.Func<string, string> inCallback)
   {
       // ProcessCallback runs only when the check on the callback returns true; otherwise the call
       // has no effect.
-      if (DelegateCOptionalParameter_String(inCallback))
+      if (SetXmlCallback(inCallback))
         this.ProcessCallback();
   }
 
@@ -84,8 +84,7 @@ public partial class CFeatureMap : global::System.IDisposable {
   protected virtual void Dispose(bool disposing) {
     if (disposing) {
 
-      // Calls the cleanup overload with no arguments, which is not the callback overload above.
-      DelegateCOptionalParameter_SetOption();
+      Release();
     }
   }
   ///<summary>

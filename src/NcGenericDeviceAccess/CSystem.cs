@@ -71,7 +71,7 @@ public partial class CSystem : global::System.IDisposable {
   ///<summary>
   ///<para>Releases the system feature map and the native handle; a second call releases nothing.</para>
   ///</summary>
-  private unsafe void DelegateCOptionalParameter_String()
+  private unsafe void Release()
   {
     if (null != cm_FeatureMap)
       cm_FeatureMap.Dispose();
@@ -86,7 +86,7 @@ public partial class CSystem : global::System.IDisposable {
     // false.
     if (disposing) {
 
-      DelegateCOptionalParameter_String();
+      Release();
     }
   }
 

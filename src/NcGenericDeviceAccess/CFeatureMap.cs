@@ -11,11 +11,11 @@ public partial class CFeatureMap : global::System.IDisposable {
   /// <summary>
   /// Returned as the live list, so changes made by callers are seen by the map itself.
   /// </summary>
-  private System.Collections.Generic.List<CFeature> feature_map;
+  private System.Collections.Generic.List<CFeature> feature_list;
 
   private unsafe qj *cm_Features;
 
-  private string featuremap_xmlfile;
+  private string featuremap_xmlcontent;
 
   ///<summary>
 ///<para>C object identifier for featuremap.</para>
@@ -33,8 +33,8 @@ public partial class CFeatureMap : global::System.IDisposable {
   ///</summary>
   private void Release()
   {
-    if (null != feature_map)
-      foreach (CFeature feature in feature_map) feature.Dispose();
+    if (null != feature_list)
+      foreach (CFeature feature in feature_list) feature.Dispose();
   }
 
   ///<summary>
@@ -51,7 +51,7 @@ public partial class CFeatureMap : global::System.IDisposable {
   ///</summary>
   private void ProcessCallback()
   {
-    featuremap_xmlfile = xmlCallback(featuremap_xmlfile);
+    featuremap_xmlcontent = xmlCallback(featuremap_xmlcontent);
   }
 
   private void ApplyXmlCallback(System.Func<string, string> inCallback)
@@ -68,15 +68,15 @@ public partial class CFeatureMap : global::System.IDisposable {
   ///</summary>
   [global::System.Reflection.Obfuscation]
   public System.Collections.Generic.List<NcGenericDeviceAccess.CFeature> Features{
-    get{return feature_map;}
+    get{return feature_list;}
   }
   ///<summary>
   ///<para>XML File defining the device.</para>
   ///</summary>
   [global::System.Reflection.Obfuscation]
   public string XMLContent{
-    // Holds the XML content itself despite the field name; it is null until other code assigns it.
-    get{return featuremap_xmlfile;}
+    // Null until other code assigns it.
+    get{return featuremap_xmlcontent;}
   }
   ///<summary>
   ///<para>Deallocates used internal space and memory. Internal wrapper only.</para>

@@ -9,7 +9,7 @@ internal class NativeBuffer : Flags, global::System.IDisposable {
 
   private unsafe void FreeNative()
   {
-    Module1.e((void*)swigCPtr);
+    Module1.e(swigCPtr);
     swigCPtr = null;
   }
 

@@ -4,8 +4,7 @@ internal class NativeString : Flags, global::System.IDisposable {
   public unsafe NativeString(char** swigCPtrOut, string str) {
     // Copies the string into unmanaged memory as UTF-16, so the caller's pointer stays valid until
     // this object frees it.
-    global::System.IntPtr ptr = global::System.Runtime.InteropServices.Marshal.StringToHGlobalUni(str);
-    swigCPtr = ptr;
+    swigCPtr = global::System.Runtime.InteropServices.Marshal.StringToHGlobalUni(str);
     *swigCPtrOut = (char*)swigCPtr.ToPointer();
   }
 

@@ -25,11 +25,8 @@ public static class CEventManager {
   ///</summary>
   private static CEvent callbackBusy(CEvent inOldEvent)
   {
-    // Comparing against true means the event is returned only while its callback is busy. A null
-    // inOldEvent throws.
-    bool match = true;
-
-    if (match == inOldEvent.isCallbackBusy())
+    // The event is returned only while its callback is busy. A null inOldEvent throws.
+    if (inOldEvent.isCallbackBusy())
       return inOldEvent;
 
     return null;
